@@ -212,14 +212,14 @@ namespace Moving_Forms_Test
 			_50.AdjustFilterByMode(); 
 		}
 		
-		public async Task sendCommandAsync(byte[] command, string endpoint, int port)
+		public static async Task sendCommandAsync(byte[] command, string endpoint, int port)
 		{
 			// Runs on a pool thread so the socket work does not block the UI thread.
 			Task task = Task.Run(() => sendCommand(command, endpoint, port));
 			await task;
 		}
 		
-		public void sendCommand(byte[] command, string endpoint, int port)
+		public static void sendCommand(byte[] command, string endpoint, int port)
 		{
 			int len = command.Length;
 			UdpClient client = new UdpClient();
