@@ -1,5 +1,6 @@
 namespace Moving_Forms_Test
 {
+	using System;
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.IO.Ports;
@@ -103,7 +104,7 @@ namespace Moving_Forms_Test
 			this.txdataBandwidth.Size = new Size(200, 21);
 			this.txdataBandwidth.TabIndex = 0;
 			this.txdataBandwidth.SelectedIndex = global::Moving_Forms_Test.Properties.Settings.Default.txdataBandwidth - OPUS_BANDWIDTH_NARROWBAND;
-			this.txdataBandwidth.SelectedIndexChanged += new System.EventHandler(this.txdataBandwidth_SelectedIndexChanged);
+			this.txdataBandwidth.SelectedIndexChanged += new EventHandler(this.txdataBandwidth_SelectedIndexChanged);
 			// 
 			// label2
 			// 
@@ -119,7 +120,7 @@ namespace Moving_Forms_Test
 			this.DigiCOMComboBoxAux.Name = "DigiCOMComboBoxAux";
 			this.DigiCOMComboBoxAux.Size = new Size(200, 21);
 			this.DigiCOMComboBoxAux.TabIndex = 1;
-			this.DigiCOMComboBoxAux.SelectedIndexChanged += new System.EventHandler(this.DigiCOMComboBoxAux_SelectedIndexChanged);
+			this.DigiCOMComboBoxAux.SelectedIndexChanged += new EventHandler(this.DigiCOMComboBoxAux_SelectedIndexChanged);
 			// 
 			// label3
 			// 
@@ -135,7 +136,7 @@ namespace Moving_Forms_Test
 			this.DigitalPTTComboBoxAux.Name = "DigitalPTTComboBoxAux";
 			this.DigitalPTTComboBoxAux.Size = new Size(200, 21);
 			this.DigitalPTTComboBoxAux.TabIndex = 2;
-			this.DigitalPTTComboBoxAux.SelectedIndexChanged += new System.EventHandler(this.DigitalPTTComboBoxAux_SelectedIndexChanged);
+			this.DigitalPTTComboBoxAux.SelectedIndexChanged += new EventHandler(this.DigitalPTTComboBoxAux_SelectedIndexChanged);
 			// 
 			// label4
 			// 
@@ -151,7 +152,7 @@ namespace Moving_Forms_Test
 			this.RxDigAudioOutBoxAux.Name = "RxDigAudioOutBoxAux";
 			this.RxDigAudioOutBoxAux.Size = new Size(200, 21);
 			this.RxDigAudioOutBoxAux.TabIndex = 3;
-			this.RxDigAudioOutBoxAux.SelectedIndexChanged += new System.EventHandler(this.RxDigAudioOutBoxAux_SelectedIndexChanged);
+			this.RxDigAudioOutBoxAux.SelectedIndexChanged += new EventHandler(this.RxDigAudioOutBoxAux_SelectedIndexChanged);
 			// 
 			// label5
 			// 
@@ -167,7 +168,7 @@ namespace Moving_Forms_Test
 			this.TxDigAudioInBoxAux.Name = "TxDigAudioInBoxAux";
 			this.TxDigAudioInBoxAux.Size = new Size(200, 21);
 			this.TxDigAudioInBoxAux.TabIndex = 4;
-			this.TxDigAudioInBoxAux.SelectedIndexChanged += new System.EventHandler(this.TxDigAudioInBoxAux_SelectedIndexChanged);
+			this.TxDigAudioInBoxAux.SelectedIndexChanged += new EventHandler(this.TxDigAudioInBoxAux_SelectedIndexChanged);
 			// 
 			// opusChkBox
 			// 
@@ -177,7 +178,7 @@ namespace Moving_Forms_Test
 			this.opusChkBox.Name = "opusChkBox";
 			this.opusChkBox.TabIndex = 5;
 			this.opusChkBox.Text = "Opus Rx Compression";
-			this.opusChkBox.CheckedChanged += new System.EventHandler(this.opusChkBox_CheckedChanged);
+			this.opusChkBox.CheckedChanged += new EventHandler(this.opusChkBox_CheckedChanged);
 			// 
 			// opusTxChkBox
 			// 
@@ -187,7 +188,7 @@ namespace Moving_Forms_Test
 			this.opusTxChkBox.Name = "opusTxChkBox";
 			this.opusTxChkBox.TabIndex = 6;
 			this.opusTxChkBox.Text = "Opus Tx Compression";
-			this.opusTxChkBox.CheckedChanged += new System.EventHandler(this.opusTxChkBox_CheckedChanged);
+			this.opusTxChkBox.CheckedChanged += new EventHandler(this.opusTxChkBox_CheckedChanged);
 			// 
 			// SetupForm2
 			// 
