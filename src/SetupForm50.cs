@@ -216,29 +216,42 @@ namespace Moving_Forms_Test
 		{
 			// Runs on a pool thread so the socket work does not block the UI thread.
 			Task task = Task.Run(() => sendCommand(command, endpoint, port));
-			await task;
+			try
+			{
+				await task;
+			}
+			catch (Exception ex)
+			{
+				System.Console.WriteLine("Command not sent to " + endpoint + ":" + port + ": " + ex.Message);
+			}
 		}
 		
 		public static void sendCommand(byte[] command, string endpoint, int port)
 		{
 			int len = command.Length;
 			UdpClient client = new UdpClient();
-			IPEndPoint ep = new IPEndPoint(IPAddress.Parse(endpoint), port);
-			
-			client.ExclusiveAddressUse = false;
-			// Address reuse lets the bind share the port with other sockets; a failed bind is
-			// ignored and Send then uses whatever local port the socket gets.
-			client.Client.SetSocketOption(SocketOptionLevel.Socket ,SocketOptionName.ReuseAddress, true);
 			try
 			{
-				client.Client.Bind(ep);
+				IPEndPoint ep = new IPEndPoint(IPAddress.Parse(endpoint), port);
+			
+				client.ExclusiveAddressUse = false;
+				// Address reuse lets the bind share the port with other sockets; a failed bind is
+				// ignored and Send then uses whatever local port the socket gets.
+				client.Client.SetSocketOption(SocketOptionLevel.Socket ,SocketOptionName.ReuseAddress, true);
+				try
+				{
+					client.Client.Bind(ep);
+				}
+				catch
+				{
+					// do nothing if port is not open
+				}
+				client.Send(command, len, ep);
 			}
-			catch
+			finally
 			{
-				// do nothing if port is not open
+				client.Close();
 			}
-			client.Send(command, len, ep);
-			client.Close();
 		}
 		
 		void numericUpDownAGCMaxGain_ValueChanged(object sender, EventArgs e)
