@@ -105,10 +105,9 @@ namespace Moving_Forms_Test
 			_50.FreqSpan = temp;
 
 			// Send to RENBEZO over UDP Multicast
-			byte[] command;
 			// Commands are a four-letter tag followed by the number as shown, e.g. "SaRt96000",
 			// which is 9 UTF-8 bytes.
-			command = StrToByteArray("SaRt" + SampleRate.Text);
+			byte[] command = StrToByteArray("SaRt" + SampleRate.Text);
 			sendCommandAsync(command, Moving_Forms_Test.Properties.Settings.Default.w3szendpoint50, 8001);
 			// Runs after the new rate is stored on _50.
 			_50.AdjustFilterByMode(); 
@@ -206,8 +205,7 @@ namespace Moving_Forms_Test
 			_50MHz.FFTSize = temp;
 
 			// Send to RENBEZO over UDP Multicast
-			byte[] command;
-			command = StrToByteArray("FFTS" + FFTSize.Text);
+			byte[] command = StrToByteArray("FFTS" + FFTSize.Text);
 			sendCommandAsync(command, Moving_Forms_Test.Properties.Settings.Default.w3szendpoint50, 8001);
 			_50.AdjustFilterByMode(); 
 		}
@@ -215,10 +213,9 @@ namespace Moving_Forms_Test
 		public static async Task sendCommandAsync(byte[] command, string endpoint, int port)
 		{
 			// Runs on a pool thread so the socket work does not block the UI thread.
-			Task task = Task.Run(() => sendCommand(command, endpoint, port));
 			try
 			{
-				await task;
+				await Task.Run(() => sendCommand(command, endpoint, port));
 			}
 			catch (Exception ex)
 			{
@@ -228,7 +225,6 @@ namespace Moving_Forms_Test
 		
 		public static void sendCommand(byte[] command, string endpoint, int port)
 		{
-			int len = command.Length;
 			UdpClient client = new UdpClient();
 			try
 			{
@@ -246,7 +242,7 @@ namespace Moving_Forms_Test
 				{
 					// do nothing if port is not open
 				}
-				client.Send(command, len, ep);
+				client.Send(command, command.Length, ep);
 			}
 			finally
 			{
